@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace NorveRen
+{
+    [ComVisible(false)]
+    public delegate void _IFairUseEvents_OnSerialNumberInfoChangedEventHandler();
+}
