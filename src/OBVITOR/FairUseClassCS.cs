@@ -404,6 +404,9 @@ namespace NorveRen
       [Out, MarshalAs(UnmanagedType.BStr)] out string pbstrTitle, 
       [Out, MarshalAs(UnmanagedType.BStr)] out string pbstrContent);
 
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _IFairUseEvents_OnSerialNumberInfoChangedEventHandler OnSerialNumberInfoChanged;
+
 
     #region explicit IFairUse2
     [MethodImpl(MethodImplOptions.InternalCall)]
