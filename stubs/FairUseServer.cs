@@ -1,21 +1,28 @@
 // Stand-in for the FairUse licence server (FairUseClass). It always refuses: no serial number is
 // valid, nothing is activated, no option is granted, and it stores no serial number.
 // The answers are the refusing codes that the comments in FairUseClassCS.cs document.
+// Its one connection point serves _IFairUseEvents: RemoveAll notifies the advised sinks.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace NorveRen.Stubs
 {
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-    public class FairUseServer : IFairUse10
+    public class FairUseServer : IFairUse10, IConnectionPointContainer, IConnectionPoint
     {
         const int ParametersWrong = -99;
         const int DemoExpired = -2;
+        const int ConnectNoConnection = unchecked((int)0x80040200);
 
         string productId = "";
         string dataPath;
         readonly Dictionary<object, object> parameters = new Dictionary<object, object>();
+        readonly Dictionary<int, _IFairUseEvents> sinks = new Dictionary<int, _IFairUseEvents>();
+        int lastCookie;
+        bool notifications;
 
         public void StartModule(string bstrStartKey) { }
         public void SetXMLOptions(string bstrXMLOptions) { }
@@ -72,8 +79,14 @@ namespace NorveRen.Stubs
         public DateTime GetInstallationDateOfSerialNr(string bstrSerialNr) => DateTime.MinValue;
         public SerialNumberInfo GetSerialNrInfoForProductCode(string ProductCode) => null;
         public string GetPreviousSerialNr(string bstrSerialNr) => "";
-        public void RemoveAll() { }
-        public void EnableNotifications(bool bEnable) { }
+        public void RemoveAll()
+        {
+            if (notifications)
+                foreach (var sink in sinks.Values.ToList())
+                    sink.OnSerialNumberInfoChanged();
+        }
+
+        public void EnableNotifications(bool bEnable) => notifications = bEnable;
         public string Encode(string bstrData) => "";
         public string Decode(string bstrData) => "";
         public int IsOption2(string bstrOptionName, string bstrSerialNr) => 0;
@@ -94,5 +107,26 @@ namespace NorveRen.Stubs
             pbstrContent = "No text for status code " + lStatusCode;
             return 0;
         }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotImplementedException();
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != typeof(_IFairUseEvents).GUID)
+                throw new COMException("No connection point for this interface", ConnectNoConnection);
+            ppCP = this;
+        }
+
+        public void GetConnectionInterface(out Guid pIID) => pIID = typeof(_IFairUseEvents).GUID;
+        public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) => ppCPC = this;
+
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++lastCookie;
+            sinks.Add(pdwCookie, (_IFairUseEvents)pUnkSink);
+        }
+
+        public void Unadvise(int dwCookie) => sinks.Remove(dwCookie);
+        public void EnumConnections(out IEnumConnections ppEnum) => throw new NotImplementedException();
     }
 }

@@ -125,4 +125,30 @@ public class FairUseTests
         Assert.Equal("", fairUse.Encode("secret"));
         Assert.Equal("", fairUse.Decode("secret"));
     }
+
+    [Fact]
+    public void RemoveAllNotifiesTheHandlerWhileNotificationsAreOn()
+    {
+        int calls = 0;
+        _IFairUseEvents_OnSerialNumberInfoChangedEventHandler handler = () => calls++;
+        using (var events = new _IFairUseEvents_EventProvider(fairUse))
+        {
+            events.OnSerialNumberInfoChanged += handler;
+            fairUse.RemoveAll();
+            Assert.Equal(0, calls);
+
+            fairUse.EnableNotifications(true);
+            fairUse.RemoveAll();
+            Assert.Equal(1, calls);
+
+            fairUse.EnableNotifications(false);
+            fairUse.RemoveAll();
+            Assert.Equal(1, calls);
+
+            fairUse.EnableNotifications(true);
+            events.OnSerialNumberInfoChanged -= handler;
+            fairUse.RemoveAll();
+            Assert.Equal(1, calls);
+        }
+    }
 }
