@@ -13,9 +13,7 @@ class Program
             return 1;
         }
         ComRegistry.Register();
-        // Called through IFairUse10: Mono calls a FairUseClass member through the interface that it
-        // implements, and public members such as GetLicenseName stand beside explicit ones and implement none.
-        IFairUse10 fairUse = new FairUseClass();
+        var fairUse = new FairUseClass();
         fairUse.SetEnvironment(args[0], Path.Combine(Path.GetTempPath(), "NorveRen"));
         fairUse.StartModule("");
         // On .NET Framework, += on FairUseClass does this; Mono doesn't route it.

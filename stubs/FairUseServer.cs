@@ -11,7 +11,7 @@ using System.Runtime.InteropServices.ComTypes;
 namespace NorveRen.Stubs
 {
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-    public class FairUseServer : IFairUse10, IConnectionPointContainer, IConnectionPoint
+    public class FairUseServer : IFairUse10, IFairUse6, IConnectionPointContainer, IConnectionPoint
     {
         const int ParametersWrong = -99;
         const int DemoExpired = -2;

@@ -5,8 +5,7 @@ using Xunit;
 
 public class FairUseTests
 {
-    // Calls go through IFairUse10: Mono calls a FairUseClass member through the interface it implements.
-    readonly IFairUse10 fairUse;
+    readonly FairUseClass fairUse;
 
     public FairUseTests()
     {
@@ -22,6 +21,7 @@ public class FairUseTests
         Assert.Equal("", created.GetProductID());
         created.SetEnvironment("ABCDE", "data");
         Assert.Equal("ABCDE", created.GetProductID());
+        fairUse.SetBundleInfo("Suite", "NRBDL", "bundle");
 
         Assert.Null(fairUse.GetParam("Language"));
         fairUse.SetParam("Language", "de");

@@ -87,5 +87,8 @@ namespace NorveRen
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(30)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string WasOption([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(31)]
+        void SetBundleInfo([In, MarshalAs(UnmanagedType.BStr)] string bstrBundleName, [In, MarshalAs(UnmanagedType.BStr)] string bstrBundleID, [In, MarshalAs(UnmanagedType.BStr)] string bstrBundlePath);
     }
 }
