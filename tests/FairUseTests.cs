@@ -21,6 +21,9 @@ public class FairUseTests
         Assert.Equal("", created.GetProductID());
         created.SetEnvironment("ABCDE", "data");
         Assert.Equal("ABCDE", created.GetProductID());
+        fairUse.StartModule("");
+        fairUse.SetXMLOptions("<Options/>");
+        Assert.Equal("NRTST", fairUse.GetProductID());
         fairUse.SetBundleInfo("Suite", "NRBDL", "bundle");
 
         Assert.Null(fairUse.GetParam("Language"));
@@ -50,6 +53,17 @@ public class FairUseTests
         fairUse.RemoveAll();
         Assert.Equal("", fairUse.GetSerialNrList());
         Assert.Equal("", fairUse.GetAllSerialNrList());
+    }
+
+    [Fact]
+    public void NoInstallationOrProductCodeIsKnown()
+    {
+        Assert.Equal(0, fairUse.IsPreviousCD("cdrom"));
+        Assert.Equal(0, fairUse.DaysSinceInstallation());
+        Assert.Equal(0, fairUse.DaysSinceLastInstallation());
+        Assert.Equal("", fairUse.GetProductCodeFromSerialNr("NRTST-1234-5678"));
+        Assert.Equal("", fairUse.GetFullProductCodeFromSerialNr("NRTST-1234-5678"));
+        Assert.Equal("", fairUse.GetPreviousSerialNr("NRTST-1234-5678"));
     }
 
     [Fact]
@@ -107,6 +121,7 @@ public class FairUseTests
     public void SerialNumberInfoCarriesItsXml()
     {
         Assert.Null(fairUse.GetSerialNrInfo("NRTST-1234-5678"));
+        Assert.Null(fairUse.GetSerialNrInfoForProductCode("NRTST"));
 
         const string xml = "<SerialNumberInfo><SerialNr>NRTST-1234-5678</SerialNr></SerialNumberInfo>";
         var info = new SerialNumberInfoClass();
