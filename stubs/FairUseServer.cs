@@ -1,6 +1,6 @@
 // Stand-in for the FairUse licence server (FairUseClass). It always refuses: no serial number is
 // valid, nothing is activated, no option is granted, and it stores no serial number.
-// The answers are the refusing codes that the comments in FairUseClassCS.cs document.
+// The answers are the refusing codes that the comments in FairUseClass.cs document.
 // Its one connection point serves _IFairUseEvents: RemoveAll notifies the advised sinks.
 using System;
 using System.Collections.Generic;
