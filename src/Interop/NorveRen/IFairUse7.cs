@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 namespace NorveRen
 {
-[ComImport, TypeLibType((short)((TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))), Guid("75858708-B2E1-4614-93AA-7CF29D8638BE")]
+[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("75858708-B2E1-4614-93AA-7CF29D8638BE")]
 public interface IFairUse7
     : IFairUse6
 {
