@@ -6,188 +6,104 @@ namespace NorveRen
 public interface IFairUse7
     : IFairUse6
 {
-    #region Methods
     [DispId(1)]
     void StartModule([In, MarshalAs(UnmanagedType.BStr)] string bstrStartKey);
-    #endregion
-    #region Methods
     [DispId(2)]
     void SetXMLOptions([In, MarshalAs(UnmanagedType.BStr)] string bstrXMLOptions);
-    #endregion
-    #region Methods
     [DispId(3)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetProductID();
-    #endregion
-    #region Methods
     [DispId(4)]
     void SetEnvironment([In, MarshalAs(UnmanagedType.BStr)] string bstrProductID, [In, MarshalAs(UnmanagedType.BStr)] string bstrDataPath);
-    #endregion
-    #region Methods
     [DispId(5)]
     int ValidateSerialNr([In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(6)]
     int IsPreviousCD([In, MarshalAs(UnmanagedType.BStr)] string bstrPathName);
-    #endregion
-    #region Methods
     [DispId(7)]
     void SaveSerialNr();
-    #endregion
-    #region Methods
     [DispId(8)]
     int IsOption([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName);
-    #endregion
-    #region Methods
     [DispId(9)]
     int GetCount([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName);
-    #endregion
-    #region Methods
     [DispId(10)]
     int DaysNotActivated([In] int lClient);
-    #endregion
-    #region Methods
     [DispId(11)]
     int DoActivation([In, MarshalAs(UnmanagedType.BStr)] string bstrProductName, [In] int lDaysLeft, [In] int lDemoErlaubtNachAblauf);
-    #endregion
-    #region Methods
     [DispId(12)]
     int DaysSinceInstallation();
-    #endregion
-    #region Methods
     [DispId(13)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetSerialNrList();
-    #endregion
-    #region Methods
     [DispId(14)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetMasterSerialNr();
-    #endregion
-    #region Methods
     [DispId(20)]
     void DeinstallSerialNr([In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(21)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string DisplayOptions([In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(22)]
     int GetProMaxUser(out int plDaysOld);
-    #endregion
-    #region Methods
     [DispId(23)]
     int IsOptionEx([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName, out int plDaysOld);
-    #endregion
-    #region Methods
     [DispId(24)]
     int GetCountEx([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName, out int plDaysOld);
-    #endregion
-    #region Methods
     [DispId(25)]
     int DaysSinceLastInstallation();
-    #endregion
-    #region Methods
     [DispId(26)]
     int IsActivated([In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(27)]
     void ReplaceSerialNr([In, MarshalAs(UnmanagedType.BStr)] string bstrOldSerialNr);
-    #endregion
-    #region Methods
     [DispId(28)]
     void SetParam([In, MarshalAs(UnmanagedType.Struct)] object vtWhat, [In, MarshalAs(UnmanagedType.Struct)] object vtValue);
-    #endregion
-    #region Methods
     [DispId(29)]
     [return: MarshalAs(UnmanagedType.Struct)]
     object GetParam([In, MarshalAs(UnmanagedType.Struct)] object vtWhat);
-    #endregion
-    #region Methods
     [DispId(30)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string WasOption([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName);
-    #endregion
-    #region Methods
     [DispId(31)]
     void SetBundleInfo([In, MarshalAs(UnmanagedType.BStr)] string bstrBundleName, [In, MarshalAs(UnmanagedType.BStr)] string bstrBundleID, [In, MarshalAs(UnmanagedType.BStr)] string bstrBundlePath);
-    #endregion
-    #region Methods
     [DispId(32)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetLicenseName([In, MarshalAs(UnmanagedType.BStr)] string bstrSerial);
-    #endregion
-    #region Methods
     [DispId(33)]
     int ReplaceAllowed([In, MarshalAs(UnmanagedType.BStr)] string bstrSerialOld, [In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNew);
-    #endregion
-    #region Methods
     [DispId(34)]
     int GetMaxUser([In] int lVersionYear, out int plDefaultUser, out int plDaysLeft);
-    #endregion
-    #region Methods
     [DispId(35)]
     [return: MarshalAs(UnmanagedType.Interface)]
     SerialNumberInfo GetSerialNrInfo([MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(36)]
     void SaveSerialNrInfo([MarshalAs(UnmanagedType.Interface)] SerialNumberInfo pSerialNrInfo);
-    #endregion
-    #region Methods
     [DispId(37)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetProductCodeFromSerialNr([MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(38)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetFullProductCodeFromSerialNr([MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(39)]
     DateTime GetInstallationDateOfSerialNr([MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(40)]
     [return: MarshalAs(UnmanagedType.Interface)]
     SerialNumberInfo GetSerialNrInfoForProductCode([MarshalAs(UnmanagedType.BStr)] string ProductCode);
-    #endregion
-    #region Methods
     [DispId(41)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetPreviousSerialNr([MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(42)]
     void RemoveAll();
-    #endregion
-    #region Methods
     [DispId(43)]
     void EnableNotifications(bool bEnable);
-    #endregion
-    #region Methods
     [DispId(44)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string Encode([MarshalAs(UnmanagedType.BStr)] string bstrData);
-    #endregion
-    #region Methods
     [DispId(45)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string Decode([MarshalAs(UnmanagedType.BStr)] string bstrData);
-    #endregion
-    #region Methods
     [DispId(46)]
     int IsOption2([In, MarshalAs(UnmanagedType.BStr)] string bstrOptionName, [In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
-    #endregion
-    #region Methods
     [DispId(47)]
     [return: MarshalAs(UnmanagedType.BStr)]
     string GetAllSerialNrList();
-    #endregion
 }
 }
