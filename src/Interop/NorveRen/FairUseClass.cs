@@ -159,7 +159,7 @@ namespace NorveRen
     public virtual extern string GetMasterSerialNr();
 
 
-    #region IFairUse3
+    #region IFairUse2
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void DeinstallSerialNr(
       [In, MarshalAs(UnmanagedType.BStr)] string bstrSerialNr);
@@ -249,7 +249,7 @@ namespace NorveRen
       [MarshalAs(UnmanagedType.I4)] out Int32 plDefaultUser,
       [MarshalAs(UnmanagedType.I4)] out Int32 plDaysLeft);
 
-    #region IFairUse8
+    #region IFairUse7
     /// <summary>
     /// returns an object of type ISERIALNR_INFO
     /// </summary>
@@ -354,7 +354,7 @@ namespace NorveRen
     #endregion
 
 
-    #region IFairUse9
+    #region IFairUse8
     [MethodImpl(MethodImplOptions.InternalCall)]
    public virtual extern int DoActivation2(
       [In, MarshalAs(UnmanagedType.BStr)] string bstrProductName, 
@@ -363,7 +363,7 @@ namespace NorveRen
     #endregion
 
 
-    #region IFairUse10
+    #region IFairUse9
     /// <summary>
     /// returns a semicolon seperated list of Productids 
     /// which are activated with valid serialnumbers
